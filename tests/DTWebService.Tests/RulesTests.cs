@@ -31,7 +31,8 @@ namespace DTWebService.Tests {
             global::Xunit.Assert.Equal(0, this.records.Update(null, "SO-2", null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, 2));
             global::Xunit.Assert.Equal(0, this.records.UpdateInfo(1, null, null, null, null, null, null, "OPEN", null, null, null, null, null, null, 2));
             global::Xunit.Assert.Equal("Acme", this.customers.GetData().Rows[0]["COMPANY"]);
-            global::Xunit.Assert.Equal(new object[] { 1L, "SO-1", "DONE" }, new object[] { this.records.GetData().Rows[0]["RECORDID"], this.records.GetData().Rows[0]["ORDERNUMBER"], this.records.GetData().Rows[0]["STATUS"] });
+            global::System.Data.DataRow record = this.records.GetData().Rows[0];
+            global::Xunit.Assert.Equal(new object[] { 1L, "SO-1", "DONE" }, new object[] { record["RECORDID"], record["ORDERNUMBER"], record["STATUS"] });
         }
         
         [global::Xunit.Fact]
