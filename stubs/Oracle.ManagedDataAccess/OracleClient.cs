@@ -116,6 +116,13 @@ namespace Oracle.ManagedDataAccess.Client {
             get;
             set;
         }
+        
+        // Kept here, as SqliteParameter ignores it: a save finds a row by its key's Original
+        // version, so that a row whose key changed is still found.
+        public override global::System.Data.DataRowVersion SourceVersion {
+            get;
+            set;
+        } = global::System.Data.DataRowVersion.Current;
     }
     
     /// <summary>

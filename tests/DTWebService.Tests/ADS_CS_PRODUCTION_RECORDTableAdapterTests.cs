@@ -115,13 +115,15 @@ namespace DTWebService.Tests {
             global::Xunit.Assert.Equal(1, this.adapter.Update(dataSet));
             global::System.Data.DataRow row = dataSet.ADS_CS_PRODUCTION_RECORD.Rows.Find(1L);
             row["MACHINID"] = 9L;
+            row["RECORDID"] = 4L;
             global::Xunit.Assert.Equal(1, this.adapter.Update(row));
             table = this.adapter.GetData();
-            global::Xunit.Assert.Equal(new object[] { 9L, "DONE" }, new object[] { table.Rows.Find(1L)["MACHINID"], table.Rows.Find(3L)["STATUS"] });
+            global::Xunit.Assert.Null(table.Rows.Find(1L));
+            global::Xunit.Assert.Equal(new object[] { 9L, "DONE" }, new object[] { table.Rows.Find(4L)["MACHINID"], table.Rows.Find(3L)["STATUS"] });
             dataSet.ADS_CS_PRODUCTION_RECORD.Rows.Find(3L).Delete();
             global::Xunit.Assert.Equal(1, this.adapter.Update(dataSet.ADS_CS_PRODUCTION_RECORD.Select(null, null, global::System.Data.DataViewRowState.Deleted)));
-            global::Xunit.Assert.Equal(new long[] { 1 }, Rows.Ids(this.adapter.GetData(), "RECORDID"));
-            global::Xunit.Assert.Equal(1, this.adapter.Delete(1));
+            global::Xunit.Assert.Equal(new long[] { 4 }, Rows.Ids(this.adapter.GetData(), "RECORDID"));
+            global::Xunit.Assert.Equal(1, this.adapter.Delete(4));
         }
     }
 }

@@ -75,9 +75,11 @@ namespace DTWebService.Tests {
             global::Xunit.Assert.Equal(1, this.adapter.Update(dataSet));
             global::System.Data.DataRow row = dataSet.CUSTOMER.Rows.Find(1L);
             row["COMPANY"] = "Acme South";
+            row["CUSTOMERID"] = 4L;
             global::Xunit.Assert.Equal(1, this.adapter.Update(row));
             table = this.adapter.GetData();
-            global::Xunit.Assert.Equal(new object[] { "Acme South", "Crane North" }, new object[] { table.Rows.Find(1L)["COMPANY"], table.Rows.Find(3L)["COMPANY"] });
+            global::Xunit.Assert.Null(table.Rows.Find(1L));
+            global::Xunit.Assert.Equal(new object[] { "Acme South", "Crane North" }, new object[] { table.Rows.Find(4L)["COMPANY"], table.Rows.Find(3L)["COMPANY"] });
             global::Xunit.Assert.Equal(1, this.adapter.Delete(3));
         }
     }
