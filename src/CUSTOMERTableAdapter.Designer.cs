@@ -991,5 +991,3 @@ namespace DTWebService.CsOracleTableAdapters {
         }
     }
 }
-
-#pragma warning restore 1591
